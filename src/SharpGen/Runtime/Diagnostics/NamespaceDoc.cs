@@ -1,0 +1,9 @@
+namespace SharpGen.Runtime.Diagnostics
+{
+    /// <summary>
+    /// Provides a set of primitives dedicated to Runtime diagnostics.
+    /// </summary>
+    class NamespaceDoc
+    {
+    }
+}
