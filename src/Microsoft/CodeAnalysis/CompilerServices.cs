@@ -17,9 +17,9 @@ namespace System.Runtime.CompilerServices
     {
         public readonly byte Flag;
 
-        public NullableContextAttribute(byte e)
+        public NullableContextAttribute(byte flag)
         {
-            Flag = e;
+            Flag = flag;
         }
     }
 
@@ -31,13 +31,13 @@ namespace System.Runtime.CompilerServices
     {
         public readonly byte[] NullableFlags;
 
-        public NullableAttribute(byte e)
+        public NullableAttribute(byte flag)
         {
-            NullableFlags = new byte[] { e };
+            NullableFlags = new byte[] { flag };
         }
-        public NullableAttribute(byte[] e)
+        public NullableAttribute(byte[] flags)
         {
-            NullableFlags = e;
+            NullableFlags = flags;
         }
     }
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Field | AttributeTargets.Event |
@@ -52,9 +52,9 @@ namespace System.Runtime.CompilerServices
         {
             TransformFlags = new bool[] { true };
         }
-        public NativeIntegerAttribute(bool[] e)
+        public NativeIntegerAttribute(bool[] flags)
         {
-            TransformFlags = e;
+            TransformFlags = flags;
         }
     }
 
